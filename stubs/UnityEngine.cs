@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine; a game object is the name its components share.
 using System.Drawing;
 using System.Numerics;
+using System.Reflection;
 
 namespace UnityEngine;
 
@@ -21,7 +22,7 @@ public class GameObject : Object
 public class MonoBehaviour : Object
 {
     public static void print(object message) => Console.WriteLine(message);
-    public void SendMessage(string method) => GetType().GetMethod(method, (System.Reflection.BindingFlags)52).Invoke(this, null);
+    public void SendMessage(string method) => GetType().GetTypeInfo().GetDeclaredMethod(method).Invoke(this, null);
 }
 
 public class Rigidbody : Object
